@@ -1,0 +1,13 @@
+namespace GoogleMobileAds.Api
+{
+    /// <summary>
+    /// Enum representing native ad types.
+    /// </summary>
+    public enum NativeAdType
+    {
+        /// <summary>
+        /// A custom native template ad.
+        /// </summary>
+        CustomTemplate
+    }
+}

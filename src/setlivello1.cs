@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class setlivello1 : MonoBehaviour {
+	public float livello;
+	void OnMouseDown () {
+		livello = 1;
+		// Saved before the scene load so the value is already stored when the next scene starts.
+		PlayerPrefs.SetFloat("livello",livello);
+		Application.LoadLevel("attesagara");
+	}
+}

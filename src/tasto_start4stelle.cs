@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class tasto_start4stelle : MonoBehaviour
+{
+      public float vite;
+      public float livello;
+
+      void OnMouseDown()
+      {
+
+         // The saved level chooses the scene; values outside 1 to 5 load nothing.
+         livello= PlayerPrefs.GetFloat("livello",livello);
+
+         // Four lives are saved before loading so the level scene can read them.
+         if(livello==1){vite=4; PlayerPrefs.SetFloat("vite",vite); Application.LoadLevel("SalvaLEroeRandom" );}
+         if(livello==2){vite=4; PlayerPrefs.SetFloat("vite",vite); Application.LoadLevel("SalvaLEroeRandom2" );}
+         if(livello==3){vite=4; PlayerPrefs.SetFloat("vite",vite); Application.LoadLevel("SalvaLEroeRandom3" );}
+         if(livello==4){vite=4; PlayerPrefs.SetFloat("vite",vite); Application.LoadLevel("SalvaLEroeRandom4" );}
+         if(livello==5){vite=4; PlayerPrefs.SetFloat("vite",vite); Application.LoadLevel("SalvaLEroeRandom5" );}
+
+      }
+}
