@@ -18,6 +18,7 @@ foreach (string argument in args)
     {
         case "start": scene.Start(); break;
         case "key": Input.anyKeyDown = true; break;
+        case "phone": Application.isMobilePlatform = true; break;
         case "frames": scene.Frames(int.Parse(value)); break;
         case "click": Scene.Click(Script(value)); break;
         case "hit":
