@@ -13,6 +13,7 @@ public abstract class SceneTest
     {
         PlayerPrefs.DeleteAll();
         Input.anyKeyDown = false;
+        Input.gyro.enabled = false;
         Input.gyro.attitude = Quaternion.identity;
         Application.isMobilePlatform = false;
     }
