@@ -3,6 +3,7 @@ using UnityEngine;
 public class camerarotantee : MonoBehaviour
 {
     public GameObject webCameraPlane = null;
+    WebCamTexture webCameraTexture;
 
     void Start()
     {
@@ -21,7 +22,7 @@ public class camerarotantee : MonoBehaviour
         Input.gyro.enabled = true;
 
         // Uses the default camera device and shows its feed on the plane's material.
-        WebCamTexture webCameraTexture = new WebCamTexture();
+        webCameraTexture = new WebCamTexture();
         webCameraPlane.GetComponent<MeshRenderer>().material.mainTexture = webCameraTexture;
         webCameraTexture.Play();
     }
@@ -33,5 +34,12 @@ public class camerarotantee : MonoBehaviour
         Quaternion correctRotation = new Quaternion(
           Input.gyro.attitude.x, Input.gyro.attitude.y, -Input.gyro.attitude.z, -Input.gyro.attitude.w);
         transform.localRotation = correctRotation;
+    }
+
+    // Stops the camera device when the scene is left.
+    void OnDestroy()
+    {
+        if (webCameraTexture != null)
+            webCameraTexture.Stop();
     }
 }
