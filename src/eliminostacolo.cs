@@ -6,7 +6,7 @@ public class eliminostacolo : MonoBehaviour {
 	public GameObject clone;
 	void OnMouseDown () {
 	// The sound object is spawned before the obstacle is hidden, at this object's position.
-	clone = Instantiate(suono, transform.position, transform.rotation) as GameObject;
+	clone = Instantiate(suono, transform.position, transform.rotation);
 	ostacolo.SetActive (false);
 	}
 }
