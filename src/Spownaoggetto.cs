@@ -25,7 +25,7 @@ public class Spownaoggetto : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        p = p + (-1);
+        p = p - 1;
         Debug.Log("p vale " + p);
         if (p < 10)
         {

@@ -25,7 +25,7 @@ public class Spownaoggetto1 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        p = p + (-1);
+        p = p - 1;
         Debug.Log("p vale " + p);
         // Below speed 20 obstacles spawn at x 15; the i checked is the previous frame's value.
         if (p < 10 && i < 20)
