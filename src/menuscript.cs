@@ -5,8 +5,8 @@ public class menuscript : MonoBehaviour
 	/// <summary>
 	/// Loads the scene named by the caller, for UI buttons wired in the editor.
 	/// </summary>
-	public void ChangeScene(string Lavoro)
-    {    Application.LoadLevel(Lavoro);
+	public void ChangeScene(string sceneName)
+    {    Application.LoadLevel(sceneName);
 
     }
 
